@@ -33,18 +33,14 @@ namespace BaltieProject.Tests
         [InlineData("6\n2\n", "Zadej číslo:1.41 je výsledek.")]
         [InlineData("7\n3\n", "vypsat:1x3=3\n2x3=6\n3x3=9\n4x3=12\n5x3=15\n6x3=18\n7x3=21\n8x3=24\n9x3=27\n10x3=30")]
         [InlineData("8\n5\n", "spočítat:Faktoriál je 120")]
-        public void EachChoicePrintsItsResult(string input, string expected)
-        {
-            Assert.EndsWith(expected + "\n", Run(input));
-        }
-
-        [Theory]
+        // Refusals and edge cases: both operands of a division, the root of zero, factorial of 0,
+        // and a choice matching no operation, which ends after the menu.
         [InlineData("4\n0\n5\n", ":Nelze dělit!")]
         [InlineData("4\n5\n0\n", ":Nelze dělit!")]
         [InlineData("6\n0\n", ":Nelze vypočítat.")]
         [InlineData("8\n0\n", ":Faktoriál je 1")]
         [InlineData("9\n", "Geometrické výpočty=9")]
-        public void RefusalsAndEdgeCases(string input, string expected)
+        public void EachChoicePrintsItsResult(string input, string expected)
         {
             Assert.EndsWith(expected + "\n", Run(input));
         }
