@@ -1,5 +1,4 @@
 using System;
-using BaltieProject;
 
 namespace BaltieProject
 {
